@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace DalleDex {
+
+    public partial class App : Application {
+    }
+}
