@@ -105,7 +105,7 @@ namespace DalleDex {
 
             try {
 
-                DalleDex.MellelixLicenceService.LicenceServiceSoapClient client = this.GetLicenceServiceSoapClient();
+                using DalleDex.MellelixLicenceService.LicenceServiceSoapClient client = this.GetLicenceServiceSoapClient();
                 String licence = client.GetLicence("XXXX-XXXX-XXXX-XXXX");
 
                 // Null, empty and whitespace-only responses all count as a failure.
@@ -123,7 +123,7 @@ namespace DalleDex {
 
             try {
 
-                DalleDex.MellelixLicenceService.LicenceServiceSoapClient client = this.GetLicenceServiceSoapClient();
+                using DalleDex.MellelixLicenceService.LicenceServiceSoapClient client = this.GetLicenceServiceSoapClient();
                 String helloworld = client.HelloWorld();
 
                 if (!String.IsNullOrWhiteSpace(helloworld)) {
@@ -140,7 +140,7 @@ namespace DalleDex {
 
             try {
 
-                MellelixLicenceService.LicenceServiceSoapClient client = GetLicenceServiceSoapClient();
+                using MellelixLicenceService.LicenceServiceSoapClient client = GetLicenceServiceSoapClient();
                 // Passes as soon as the call returns without throwing; the response is not
                 // inspected.
                 client.CreateDemoLicence5("Mellelix Business Software Limited", "-", "-", "-", "-", "New Zealand", "-", "-", "-", "sales@vendor.example", "-", "-", "-", "sales@vendor.example", "-", 10, "-", "-", 1, 0, 0, "1000,1500,2500", false, false);
@@ -156,7 +156,7 @@ namespace DalleDex {
 
             try {
 
-                MellelixLicenceService.LicenceServiceSoapClient client = GetLicenceServiceSoapClient();
+                using MellelixLicenceService.LicenceServiceSoapClient client = GetLicenceServiceSoapClient();
                 client.CreateDemoLicence6("Mellelix Business Software Limited", "-", "-", "-", "-", "New Zealand", "-", "-", "-", "sales@vendor.example", "-", "-", "-", "sales@vendor.example", "-", 10, "-", "-", 1, 0, 0, "1000,1500,2500", false, false, "-", "-", false, "-", "Mellelix Business Software Limited");
 
                 this.AddNotice(this.CreateNotice(DateTime.Now, InfoType.Test, "Tested create new Mellelix Licence (Version 6)", string.Format("Passed: Created and retrieved Licence"), true));
@@ -172,7 +172,7 @@ namespace DalleDex {
 
             try {
 
-                MellelixLicenceService.LicenceServiceSoapClient client = GetLicenceServiceSoapClient();
+                using MellelixLicenceService.LicenceServiceSoapClient client = GetLicenceServiceSoapClient();
                 client.CreateDemoLicence7("Mellelix Business Software Limited", "-", "-", "-", "-", "New Zealand", "-", "-", "-", "sales@vendor.example", "-", "-", "-", "sales@vendor.example", "-", 10, "-", "-", 1, 0, 0, "1000,1500,2500", false, false, "-", "-", false, "-", "Mellelix Business Software Limited", "10.2");
                 this.AddNotice(this.CreateNotice(DateTime.Now, InfoType.Test, "Tested create new Mellelix Licence (Version 7)", string.Format("Passed: Created and retrieved Licence"), true));
             } catch (Exception ex) {
