@@ -263,11 +263,7 @@ namespace DalleDex {
             System.ServiceModel.BasicHttpBinding serviceBinding = new System.ServiceModel.BasicHttpBinding();
             // initializing the endpoint using the binding and the endpoint address
             System.ServiceModel.EndpointAddress endpointAddress = new System.ServiceModel.EndpointAddress("http://licenceservice.vendor.example/LicenceService.asmx");
-            DalleDex.MellelixLicenceService.LicenceServiceSoapClient client = new DalleDex
-                .MellelixLicenceService
-                .LicenceServiceSoapClient(serviceBinding, endpointAddress);
-
-            return client;
+            return new DalleDex.MellelixLicenceService.LicenceServiceSoapClient(serviceBinding, endpointAddress);
         }
 
         DOInformation CreateNotice(DateTime createdDate, InfoType infoType, string title, string message, bool passed) {
